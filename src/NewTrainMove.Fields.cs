@@ -1,0 +1,4 @@
+public partial class NewTrainMove {
+	public float BezierTime, CurveX, CurveY;
+	public float StartPointX, StartPointY, ControlPointX, ControlPointY, EndPointX, EndPointY;
+}
