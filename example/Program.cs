@@ -3,7 +3,7 @@ using UnityEngine;
 
 Time.deltaTime = float.Parse(args[0]);
 var train = new NewTrainMove();
-for (int frame = 0; frame < int.Parse(args[1]); frame++) {
+for( int frame = 0; frame < int.Parse(args[1]); frame++ ) {
 	train.Update();
 	System.Console.WriteLine(train.transform.position.x + " " + train.transform.position.y);
 }
